@@ -41,4 +41,14 @@ namespace CommonCode
 namespace PribeTro.ReceiverInterface
 {
     public delegate void TimeoutEventHandler(object sender, EventArgs e);
+
+    /// <summary>
+    /// The correction formats whose bytes a CorrectionDataEventArgs handler can be given.
+    /// </summary>
+    public enum MessageType
+    {
+        RTCM2,
+        RTCM3,
+        CMR
+    }
 }
